@@ -1,0 +1,13 @@
+using System;
+
+namespace EVDARIA.Group.Common.RequestModel
+{
+    /// <summary>
+    /// All fields are strings and default to null.
+    /// </summary>
+    public class DriverPaymentDrpBranchRequestVM
+    {
+        public String DivisionCode { get; set; }
+        public String BranchCode { get; set; }
+    }
+}

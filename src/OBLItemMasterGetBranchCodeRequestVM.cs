@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class OBLItemMasterGetBranchCodeRequestVM
+    {
+        [Required]
+        public string DivisionCode { get; set; }
+       /// <summary>
+       /// Not validated; may be null.
+       /// </summary>
+       public string BranchCode { get; set; }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class TripRunningAuthVoucherCCSCoreRequestVM
+    {
+        public string divisionCode { get; set; }
+        public string fleetNo { get; set; }
+    }
+}

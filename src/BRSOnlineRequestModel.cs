@@ -61,10 +61,10 @@ namespace EVDARIA.Group.Common.RequestModel
         public string DivisionCode { get; set; }
         public string acCntrCode { get; set; }
         /// <summary>
-        /// Account number and month-year are doubles, so leading zeros in either are lost once
-        /// bound, and a large account number can lose digits beyond double precision.
+        /// The account number is text, so its leading zeros and every digit are kept as sent. The
+        /// month-year is a double, so leading zeros in it are lost once bound.
         /// </summary>
-        public double AccountNumber { get; set; }
+        public string AccountNumber { get; set; }
         public string AccountCode { get; set; }
         public double MonthYear { get; set; }
         public string user { get; set; }

@@ -88,10 +88,9 @@ namespace EVDARIA.Group.Common.RequestModel
         public string bank_flag { get; set; }
         public string cnee_address { get; set; }
         /// <summary>
-        /// The phone number is held as a double, so leading zeros and any non-digit characters
-        /// cannot survive binding.
+        /// The phone number is held as text, so leading zeros and a plus sign survive binding.
         /// </summary>
-        public double cnee_phone { get; set; }
+        public string cnee_phone { get; set; }
         public string cnee_code { get; set; }
         public string contract_no { get; set; }
         public string purchase_order_no { get; set; }

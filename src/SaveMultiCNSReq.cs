@@ -72,7 +72,7 @@ namespace EVDARIA.Group.Common.RequestModel
         public string insurance_insurance_co_code { get; set; }
         public string bank_flag { get; set; }
         public string cnee_address { get; set; }
-        public double cnee_phone { get; set; }
+        public string cnee_phone { get; set; }
         public string cnee_code { get; set; }
         public string contract_no { get; set; }
         public string purchase_order_no { get; set; }

@@ -23,7 +23,8 @@ namespace EVDARIA.Group.Common.RequestModel
         public string TRIP_FRM_DT { get; set; }
         public string TRIP_TO_DT { get; set; }
         /// <summary>
-        /// Numeric members are non-nullable doubles, so a value left out of the body binds as 0.
+        /// Numeric members other than DIESELPAYMENT are non-nullable doubles, so a value left out
+        /// of the body binds as 0.
         /// </summary>
         public double HANDLING_EXPIN { get; set; }
         public double HANDLING_EXPOUT { get; set; }
@@ -31,7 +32,7 @@ namespace EVDARIA.Group.Common.RequestModel
         [Required(ErrorMessage = "{0} is required!")]
         public string CASH_CHEQUE { get; set; }
         [Required(ErrorMessage = "{0} is required!")]
-        public double DIESELPAYMENT { get; set; }
+        public double? DIESELPAYMENT { get; set; }
         public double TOTAL_CNSRECEIVED { get; set; }
         public string ROUTENO { get; set; }
         public double TDS { get; set; }

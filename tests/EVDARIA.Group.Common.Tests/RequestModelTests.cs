@@ -45,16 +45,21 @@ namespace EVDARIA.Group.Common.Tests
                 .Select(result => result.ErrorMessage).ToList();
             Assert.Contains("BRANCH_CODE is required!", messages);
             Assert.Contains("TCSNO is required!", messages);
+            Assert.Contains("DIESELPAYMENT is required!", messages);
         }
 
         [Fact]
-        public void NumericCodeDropsLeadingZerosAndRejectsText()
+        public void CodesKeepOrDropLeadingZerosByTheirDeclaredType()
         {
             var request = JsonConvert.DeserializeObject<ConsineeMasterRequestVM.ConsineeMasterCneeDtlReq>("{\"cneeCode\":\"0042\"}");
             Assert.Equal(42, request.cneeCode);
 
             Assert.Throws<JsonReaderException>(() =>
                 JsonConvert.DeserializeObject<ConsineeMasterRequestVM.ConsineeMasterCneeDtlReq>("{\"cneeCode\":\"abc\"}"));
+
+            Assert.Equal("+91 098765", JsonConvert.DeserializeObject<SaveCNSRequestModel>("{\"cnee_phone\":\"+91 098765\"}").cnee_phone);
+            Assert.Equal("00123456789012345678",
+                JsonConvert.DeserializeObject<BRSOnlineFreezeBRSRequestVM>("{\"AccountNumber\":\"00123456789012345678\"}").AccountNumber);
         }
     }
 }
